@@ -30,7 +30,7 @@ public class PopupAbsorb : PopupBase
 
     protected override void OnShow(IParam param)
     {
-        mParams = (CAST_PARAM<Params>(param));
+        mParams = CAST_PARAM<Params>(param);
     }
 
     protected override void OnHide()
