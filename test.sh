@@ -1,7 +1,6 @@
 #!/usr/bin/env bash
 # One line a job: the popup and its clicks, then the last line it must print.
 set -e
-cd "$(dirname "$0")"
 dotnet build -v q -nologo
 check( ) {
 	got=$(dotnet bin/Debug/net10.0/Popups.dll $1 | tail -n 1)
